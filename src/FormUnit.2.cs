@@ -23,6 +23,112 @@ namespace SelnoTor
             tBox1.Text = (value2 * 1).ToString();
         }
 
+        /// <summary>
+        /// What one unit of the quantity in use is worth in the quantity's base unit, in the order
+        /// of its unit list, which the French list keeps too. Null for an unknown quantity.
+        /// </summary>
+        private double[] Facteurs()
+        {
+            if (s1 == "Angle")
+                return new double[] { 1, 0.9, 1.0 / 60, 180 / Math.PI, 360, 1.0 / 3600 };
+
+            if (s1 == "Area" || s1 == "Aire")
+                return new double[] { 1e-6, 1e-4, 1, 100, 1e4, 1e6, 0.00064516, 0.09290304, 0.83612736,
+                    4046.8564224, 2589988.110336 };
+
+            // gr is the gram. The ounces and pounds are mass over the volumes of the Volume table.
+            if (s1 == "Density" || s1 == "Densité")
+                return new double[] { 1000, 0.001, 1000, 1, 1e6, 1, 1e6, 1000,
+                    0.028349523125 / 1.6387064e-5, 0.028349523125 / 0.028316846592,
+                    0.028349523125 / 0.00454609, 0.028349523125 / 0.003785411784,
+                    0.45359237 / 1.6387064e-5, 0.45359237 / 0.028316846592,
+                    0.45359237 / 0.00454609, 0.45359237 / 0.003785411784 };
+
+            if (s1 == "Energy" || s1 == "Énergie")
+                return new double[] { 1, 1e3, 1e6, 3600, 3.6e6, 4.1868, 4186.8, 4186.8, 1055.05585262,
+                    1899.100534716, 1.602176634e-19 };
+
+            if (s1 == "Force")
+                return new double[] { 1e-5, 1e-3, 1, 1e3, 0.00980665, 9.80665, 0.27801385095378125,
+                    4.4482216152605 };
+
+            // Base Hz, one revolution per second.
+            if (s1 == "Frequency" || s1 == "Fréquence")
+                return new double[] { 1e-3, 1, 1e3, 1e6, 1e9, 1 / (360.0 * 3600), 1 / (360.0 * 60), 1 / 360.0,
+                    1 / (2 * Math.PI * 3600), 1 / (2 * Math.PI * 60), 1 / (2 * Math.PI), 1.0 / 3600, 1.0 / 60, 1,
+                    1.0 / 60 };
+
+            if (s1 == "Length" || s1 == "Longueur")
+                return new double[] { 0.001, 0.01, 1, 1000, 0.0254, 0.3048, 0.9144, 1609.344, 1852, 4828.032 };
+
+            if (s1 == "Mass (Weight)" || s1 == "Masse (Poids)")
+                return new double[] { 0.0002, 1e-6, 0.001, 1, 1000, 0.00006479891, 0.028349523125, 0.45359237 };
+
+            // lbf/h, lbf/min and lbf/s are foot-pounds-force per hour, minute and second.
+            if (s1 == "Power" || s1 == "Puissance")
+                return new double[] { 1, 1e3, 1e6, 1e9, 1055.05585262 / 3600, 1055.05585262 / 60, 1055.05585262,
+                    4.1868 / 3600, 4.1868 / 60, 4.1868, 745.69987158227, 1.3558179483314 / 3600,
+                    1.3558179483314 / 60, 1.3558179483314, 1.0 / 3600, 1.0 / 60, 1 };
+
+            if (s1 == "Pressure" || s1 == "Pression")
+                return new double[] { 1, 100, 1000, 100, 1e5, 98066.5, 9.80665, 6894.757293168, 47.88025898034,
+                    98066.5, 101325, 101325 / 760.0 };
+
+            if (s1 == "Speed" || s1 == "Vitesse")
+                return new double[] { 1000 / 3600.0, 1000 / 60.0, 1000, 1 / 3600.0, 1 / 60.0, 1,
+                    0.01 / 3600, 0.01 / 60, 0.01, 1609.344 / 3600, 1609.344 / 60, 1609.344,
+                    0.9144 / 3600, 0.9144 / 60, 0.9144, 0.3048 / 3600, 0.3048 / 60, 0.3048,
+                    1852 / 3600.0, 340.29, 299792458 };
+
+            // Degrees Celsius in one degree of each scale; Conversion adds where each scale starts.
+            if (s1 == "Temperature" || s1 == "Température")
+                return new double[] { 1, 5 / 9.0, 1, 5 / 9.0, 1.25 };
+
+            if (s1 == "Torque" || s1 == "Torsion")
+                return new double[] { 1, 0.0000980665, 9.80665, 0.0070615518142, 0.0847386217707,
+                    0.112984829028, 1.3558179483314 };
+
+            if (s1 == "Volume")
+                return new double[] { 1e-6, 0.001, 1, 1e-6, 1e-5, 1e-4, 0.001, 1.6387064e-5, 0.028316846592,
+                    0.764554857984, 2.84130625e-5, 2.95735295625e-5, 5.6826125e-4, 4.73176473e-4,
+                    0.00454609, 0.003785411784 };
+
+            return null;
+        }
+
+        /// <summary>
+        /// Reads number as the sign key does and converts it from the unit at index i of the unit
+        /// lists to the unit at index j. False, with nothing to write, when the text does not read
+        /// as a number or a unit is not selected.
+        /// </summary>
+        private bool Conversion(string number, int i, int j, out double result)
+        {
+            result = 0;
+            double[] f = Facteurs();
+
+            if (f == null || i < 0 || j < 0 || i >= f.Length || j >= f.Length)
+                return false;
+
+            // Where each scale of Temperature reads 0 °C; every other quantity shares its zero.
+            double[] decalage = new double[f.Length];
+            if (s1 == "Temperature" || s1 == "Température")
+                decalage = new double[] { 0, 32, 273.15, 491.67, 0 };
+
+            try
+            {
+                result = (Convert.ToDouble(number) - decalage[i]) * f[i] / f[j] + decalage[j];
+                return true;
+            }
+            catch (FormatException)
+            {
+                return false;
+            }
+            catch (OverflowException)
+            {
+                return false;
+            }
+        }
+
         private void Unit()
         {
             langue = (string)clef.GetValue("言語");

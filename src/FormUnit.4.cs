@@ -436,6 +436,16 @@ namespace SelnoTor
 			text=true;
 		}
 
+		private void tBox1_TextChanged(object sender, System.EventArgs e)
+		{
+			// Only the field being edited converts, so what Calcul writes into the second field
+			// does not come back here.
+			if((text==true) && Conversion(tBox1.Text,cBox1.SelectedIndex,cBox2.SelectedIndex,out value))
+			{
+				Calcul();
+			}
+		}
+
 		#endregion //tBox
 	}
 }

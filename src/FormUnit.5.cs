@@ -14,5 +14,17 @@ namespace SelnoTor
 			// Runs after the handler, so the handler's flag setting is overridden.
 			text = false;
 		}
+
+		/// <summary>
+		/// Mirror of tBox1_TextChanged: converts the second field into the first unit while it is
+		/// the one being edited.
+		/// </summary>
+		private void tBox2_TextChanged(object sender, System.EventArgs e)
+		{
+			if ((text == false) && Conversion(tBox2.Text, cBox2.SelectedIndex, cBox1.SelectedIndex, out value2))
+			{
+				Calcul2();
+			}
+		}
 	}
 }

@@ -50,7 +50,8 @@ namespace SelnoTor
         private System.Windows.Forms.ComboBox cBox2;
 
         /// <summary>
-        /// Current value in the first unit; value2 holds the matching value in the second unit.
+        /// The first field's value in the second unit, which Calcul writes; value2 holds the second
+        /// field's value in the first unit, which Calcul2 writes.
         /// </summary>
         private double value;
         private double value2;
