@@ -310,7 +310,9 @@ namespace SelnoTor
             if(s1!=null)
                 clef.SetValue("単位", s1);
 
-            System.Windows.Forms.Application.Exit();
+            // Closing the converter ends the program: it is the last form open. Application.Exit
+            // would, under Mono, end only the loop of the dialog that FormTrial opens it in.
+            Close();
         }
     }
 }
