@@ -200,6 +200,10 @@ namespace SelnoTor
             // list, nothing is selected.
             cBoxUnit.SelectedItem = clef.GetValue("単位");
             tBox1.Text = tBox2.Text = "0";
+
+            // Activated restores what Deactivate saved, so the state the form starts with is saved
+            // here before the first activation.
+            FormUnit_Deactivate(sender, e);
         }
 
         private void FormUnit_Activated(object sender, System.EventArgs e)
