@@ -306,7 +306,11 @@ namespace SelnoTor
         private void menuOptions_Click(object sender, System.EventArgs e)
         {
             FormOptions form = new FormOptions();
+            // Mono raises neither Deactivate nor Activated around a dialog: run them here, so the
+            // language chosen is read again.
+            FormUnit_Deactivate(sender, e);
             form.ShowDialog();
+            FormUnit_Activated(sender, e);
         }
 
         private void menuExit_Click(object sender, System.EventArgs e)
