@@ -11,16 +11,20 @@ namespace SelnoTor
     {
         bool text = true;
 
+        // The keypad types "," as the decimal mark, so the fields are read and written with it
+        // whatever the device's culture.
+        private System.Globalization.NumberFormatInfo virgule = new System.Globalization.NumberFormatInfo { NumberDecimalSeparator = "," };
+
         private Microsoft.Win32.RegistryKey clef = Registry.CurrentUser.CreateSubKey(@"Software\Zalnenor Software\SelnoTor\設定");
 
         private void Calcul()
         {
-            tBox2.Text = (value * 1).ToString();
+            tBox2.Text = (value * 1).ToString(virgule);
         }
 
         private void Calcul2()
         {
-            tBox1.Text = (value2 * 1).ToString();
+            tBox1.Text = (value2 * 1).ToString(virgule);
         }
 
         /// <summary>
@@ -116,7 +120,7 @@ namespace SelnoTor
 
             try
             {
-                result = (Convert.ToDouble(number) - decalage[i]) * f[i] / f[j] + decalage[j];
+                result = (Convert.ToDouble(number, virgule) - decalage[i]) * f[i] / f[j] + decalage[j];
                 return true;
             }
             catch (FormatException)

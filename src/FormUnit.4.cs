@@ -308,20 +308,20 @@ namespace SelnoTor
 			pBoxPN1.Show();
 
 			// Text that will not parse, such as "0," or "-", leaves the field unchanged because
-			// both exceptions are swallowed. The result is formatted by Convert.ToString with the
-			// current culture, so the decimal mark that comes back follows the device setting.
+			// both exceptions are swallowed. The field is read and written with the keypad's
+			// comma, whatever the device's culture.
 			try
 			{
 				if(tBox1.Focused==true)
 				{
 					// Negating "0" gives "0", not "-0", so sign change on a cleared field shows no
 					// visible change.
-					tBox1.Text=Convert.ToString((-(Convert.ToDouble(tBox1.Text))));
+					tBox1.Text=Convert.ToString((-(Convert.ToDouble(tBox1.Text,virgule))),virgule);
 				}
 
 				if(tBox2.Focused==true)
 				{
-					tBox2.Text=Convert.ToString((-(Convert.ToDouble(tBox2.Text))));
+					tBox2.Text=Convert.ToString((-(Convert.ToDouble(tBox2.Text,virgule))),virgule);
 				}
 			}
 			catch(FormatException)

@@ -91,6 +91,8 @@ public class ConversionTests
             User.Pick(u, "cBoxUnit", "Length");
             User.Press(u, "pBox1a");
             Assert.Equal("3,28083989501312", User.Text(u, "tBox2"));
+            User.Press(u, "pBoxD1", "pBox5a");
+            Assert.Equal("4,92125984251969", User.Text(u, "tBox2"));
         });
     }
 

@@ -21,12 +21,12 @@ static class User
     public const string Trial = @"Software\Zalnenor Software\SelnoTor\試験";
 
     /// <summary>
-    /// No settings yet, and the device's comma-decimal culture.
+    /// No settings yet, and a dot-decimal culture, which the keypad's comma must not depend on.
     /// </summary>
     public static void FirstRun()
     {
         Registry.CurrentUser.DeleteSubKeyTree(@"Software\Zalnenor Software", false);
-        Thread.CurrentThread.CurrentCulture = new CultureInfo("fr-FR");
+        Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
     }
 
     /// <summary>
