@@ -9,7 +9,7 @@ namespace SelnoTor
 
     public partial class FormUnit : System.Windows.Forms.Form
     {
-        bool text = true;
+        bool firstField = true;
 
         // The keypad types "," as the decimal mark, so the fields are read and written with it
         // whatever the device's culture.
@@ -33,66 +33,66 @@ namespace SelnoTor
         /// </summary>
         private double[] Facteurs()
         {
-            if (s1 == "Angle")
+            if (quantity == "Angle")
                 return new double[] { 1, 0.9, 1.0 / 60, 180 / Math.PI, 360, 1.0 / 3600 };
 
-            if (s1 == "Area" || s1 == "Aire")
+            if (quantity == "Area" || quantity == "Aire")
                 return new double[] { 1e-6, 1e-4, 1, 100, 1e4, 1e6, 0.00064516, 0.09290304, 0.83612736,
                     4046.8564224, 2589988.110336 };
 
             // gr is the gram. The ounces and pounds are mass over the volumes of the Volume table.
-            if (s1 == "Density" || s1 == "Densité")
+            if (quantity == "Density" || quantity == "Densité")
                 return new double[] { 1000, 0.001, 1000, 1, 1e6, 1, 1e6, 1000,
                     0.028349523125 / 1.6387064e-5, 0.028349523125 / 0.028316846592,
                     0.028349523125 / 0.00454609, 0.028349523125 / 0.003785411784,
                     0.45359237 / 1.6387064e-5, 0.45359237 / 0.028316846592,
                     0.45359237 / 0.00454609, 0.45359237 / 0.003785411784 };
 
-            if (s1 == "Energy" || s1 == "Énergie")
+            if (quantity == "Energy" || quantity == "Énergie")
                 return new double[] { 1, 1e3, 1e6, 3600, 3.6e6, 4.1868, 4186.8, 4186.8, 1055.05585262,
                     1899.100534716, 1.602176634e-19 };
 
-            if (s1 == "Force")
+            if (quantity == "Force")
                 return new double[] { 1e-5, 1e-3, 1, 1e3, 0.00980665, 9.80665, 0.27801385095378125,
                     4.4482216152605 };
 
             // Base Hz, one revolution per second.
-            if (s1 == "Frequency" || s1 == "Fréquence")
+            if (quantity == "Frequency" || quantity == "Fréquence")
                 return new double[] { 1e-3, 1, 1e3, 1e6, 1e9, 1 / (360.0 * 3600), 1 / (360.0 * 60), 1 / 360.0,
                     1 / (2 * Math.PI * 3600), 1 / (2 * Math.PI * 60), 1 / (2 * Math.PI), 1.0 / 3600, 1.0 / 60, 1,
                     1.0 / 60 };
 
-            if (s1 == "Length" || s1 == "Longueur")
+            if (quantity == "Length" || quantity == "Longueur")
                 return new double[] { 0.001, 0.01, 1, 1000, 0.0254, 0.3048, 0.9144, 1609.344, 1852, 4828.032 };
 
-            if (s1 == "Mass (Weight)" || s1 == "Masse (Poids)")
+            if (quantity == "Mass (Weight)" || quantity == "Masse (Poids)")
                 return new double[] { 0.0002, 1e-6, 0.001, 1, 1000, 0.00006479891, 0.028349523125, 0.45359237 };
 
             // lbf/h, lbf/min and lbf/s are foot-pounds-force per hour, minute and second.
-            if (s1 == "Power" || s1 == "Puissance")
+            if (quantity == "Power" || quantity == "Puissance")
                 return new double[] { 1, 1e3, 1e6, 1e9, 1055.05585262 / 3600, 1055.05585262 / 60, 1055.05585262,
                     4.1868 / 3600, 4.1868 / 60, 4.1868, 745.69987158227, 1.3558179483314 / 3600,
                     1.3558179483314 / 60, 1.3558179483314, 1.0 / 3600, 1.0 / 60, 1 };
 
-            if (s1 == "Pressure" || s1 == "Pression")
+            if (quantity == "Pressure" || quantity == "Pression")
                 return new double[] { 1, 100, 1000, 100, 1e5, 98066.5, 9.80665, 6894.757293168, 47.88025898034,
                     98066.5, 101325, 101325 / 760.0 };
 
-            if (s1 == "Speed" || s1 == "Vitesse")
+            if (quantity == "Speed" || quantity == "Vitesse")
                 return new double[] { 1000 / 3600.0, 1000 / 60.0, 1000, 1 / 3600.0, 1 / 60.0, 1,
                     0.01 / 3600, 0.01 / 60, 0.01, 1609.344 / 3600, 1609.344 / 60, 1609.344,
                     0.9144 / 3600, 0.9144 / 60, 0.9144, 0.3048 / 3600, 0.3048 / 60, 0.3048,
                     1852 / 3600.0, 340.29, 299792458 };
 
             // Degrees Celsius in one degree of each scale; Conversion adds where each scale starts.
-            if (s1 == "Temperature" || s1 == "Température")
+            if (quantity == "Temperature" || quantity == "Température")
                 return new double[] { 1, 5 / 9.0, 1, 5 / 9.0, 1.25 };
 
-            if (s1 == "Torque" || s1 == "Torsion")
+            if (quantity == "Torque" || quantity == "Torsion")
                 return new double[] { 1, 0.0000980665, 9.80665, 0.0070615518142, 0.0847386217707,
                     0.112984829028, 1.3558179483314 };
 
-            if (s1 == "Volume")
+            if (quantity == "Volume")
                 return new double[] { 1e-6, 0.001, 1, 1e-6, 1e-5, 1e-4, 0.001, 1.6387064e-5, 0.028316846592,
                     0.764554857984, 2.84130625e-5, 2.95735295625e-5, 5.6826125e-4, 4.73176473e-4,
                     0.00454609, 0.003785411784 };
@@ -115,7 +115,7 @@ namespace SelnoTor
 
             // Where each scale of Temperature reads 0 °C; every other quantity shares its zero.
             double[] decalage = new double[f.Length];
-            if (s1 == "Temperature" || s1 == "Température")
+            if (quantity == "Temperature" || quantity == "Température")
                 decalage = new double[] { 0, 32, 273.15, 491.67, 0 };
 
             try
@@ -195,8 +195,8 @@ namespace SelnoTor
 
         private void FormUnit_Load(object sender, System.EventArgs e)
         {
-            h = Screen.PrimaryScreen.Bounds.Height;
-            w = Screen.PrimaryScreen.Bounds.Width;
+            screenHeight = Screen.PrimaryScreen.Bounds.Height;
+            screenWidth = Screen.PrimaryScreen.Bounds.Width;
 
             Unit();
 
@@ -214,7 +214,7 @@ namespace SelnoTor
         {
             langue = (string)clef.GetValue("言語");
 
-            r = (int)Microsoft.WindowsCE.Forms.SystemSettings.ScreenOrientation;
+            orientation = (int)Microsoft.WindowsCE.Forms.SystemSettings.ScreenOrientation;
 
             // Unit() clears and refills cBoxUnit, dropping its selection, so the category must be
             // set again after this call.
@@ -223,11 +223,11 @@ namespace SelnoTor
             // Activated runs again each time the form regains focus, e.g. after the options or
             // about dialog closes, so the selections saved by Deactivate are restored here after
             // Unit() has refilled the lists.
-            cBoxUnit.SelectedItem = s1;
-            cBox1.SelectedItem = s2;
-            cBox2.SelectedItem = s3;
-            tBox1.Text = t1;
-            tBox2.Text = t2;
+            cBoxUnit.SelectedItem = quantity;
+            cBox1.SelectedItem = unit1;
+            cBox2.SelectedItem = unit2;
+            tBox1.Text = text1;
+            tBox2.Text = text2;
 
             if (langue == "English")
             {
@@ -243,11 +243,11 @@ namespace SelnoTor
 
             // Equal height and width means a square screen, where the two panels do not fit side
             // by side or stacked; only panel1 is shown, centred horizontally.
-            if (h != w)
+            if (screenHeight != screenWidth)
             {
                 // Orientation 0 stacks the panels: panel1 keeps a margin of one thirtieth of the
                 // width, split evenly left and right, and panel2 sits below it.
-                if (r == 0)
+                if (orientation == 0)
                 {
                     panel1.Width = Width - Width / 30;
                     int p = (Width - panel1.Width) / 2;
@@ -255,7 +255,7 @@ namespace SelnoTor
                     panel2.Location = new Point((Width - panel2.Width) / 2, panel1.Height + p);
                 }
 
-                if (r == 1)
+                if (orientation == 1)
                 {
                     // Margin is a fifth of the room left beside panel2 in half the width. With
                     // Width 320 and panel2 100 wide, p2 is 12.
@@ -267,7 +267,7 @@ namespace SelnoTor
                 }
 
                 // Mirror of orientation 1: panel2 goes on the left and panel1 starts after it.
-                if (r == 3)
+                if (orientation == 3)
                 {
                     int p3 = (Width / 2 - panel2.Width) / 5;
                     panel1.Location = new Point(p3 * 2 + panel2.Width, p3);
@@ -277,7 +277,7 @@ namespace SelnoTor
                 }
             }
 
-            if (h == w)
+            if (screenHeight == screenWidth)
             {
                 panel1.Location = new Point((Width - panel1.Width) / 2, 0);
 
@@ -288,17 +288,17 @@ namespace SelnoTor
         }
         private void FormUnit_Deactivate(object sender, System.EventArgs e)
         {
-            s2 = cBox1.Text;
-            s3 = cBox2.Text;
-            t1 = tBox1.Text;
-            t2 = tBox2.Text;
+            unit1 = cBox1.Text;
+            unit2 = cBox2.Text;
+            text1 = tBox1.Text;
+            text2 = tBox2.Text;
         }
 
         private void FormUnit_Closing(object sender, System.ComponentModel.CancelEventArgs e)
         {
             // Skip saving when no category was ever chosen, so the stored one is kept.
-            if (s1 != null)
-                clef.SetValue("単位", s1);
+            if (quantity != null)
+                clef.SetValue("単位", quantity);
         }
 
         private void menuAbout_Click(object sender, System.EventArgs e)
@@ -319,8 +319,8 @@ namespace SelnoTor
 
         private void menuExit_Click(object sender, System.EventArgs e)
         {
-            if(s1!=null)
-                clef.SetValue("単位", s1);
+            if(quantity!=null)
+                clef.SetValue("単位", quantity);
 
             // Closing the converter ends the program: it is the last form open. Application.Exit
             // would, under Mono, end only the loop of the dialog that FormTrial opens it in.

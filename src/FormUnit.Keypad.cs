@@ -433,14 +433,14 @@ namespace SelnoTor
 			// edit. The flag is set only after it runs, so the handler still sees its earlier
 			// value.
 			tBox1_TextChanged(sender,e);
-			text=true;
+			firstField=true;
 		}
 
 		private void tBox1_TextChanged(object sender, System.EventArgs e)
 		{
 			// Only the field being edited converts, so what Calcul writes into the second field
 			// does not come back here.
-			if((text==true) && Conversion(tBox1.Text,cBox1.SelectedIndex,cBox2.SelectedIndex,out value))
+			if((firstField==true) && Conversion(tBox1.Text,cBox1.SelectedIndex,cBox2.SelectedIndex,out value))
 			{
 				Calcul();
 			}

@@ -12,7 +12,7 @@ namespace SelnoTor
 		{
 			tBox2_TextChanged(sender, e);
 			// Runs after the handler, so the handler's flag setting is overridden.
-			text = false;
+			firstField = false;
 		}
 
 		/// <summary>
@@ -21,7 +21,7 @@ namespace SelnoTor
 		/// </summary>
 		private void tBox2_TextChanged(object sender, System.EventArgs e)
 		{
-			if ((text == false) && Conversion(tBox2.Text, cBox2.SelectedIndex, cBox1.SelectedIndex, out value2))
+			if ((firstField == false) && Conversion(tBox2.Text, cBox2.SelectedIndex, cBox1.SelectedIndex, out value2))
 			{
 				Calcul2();
 			}

@@ -14,9 +14,9 @@ namespace SelnoTor
             // The quantity name is matched by exact text, accents included. Each branch below must
             // use the same spelling as the quantity list, or no branch fires and the old unit
             // lists stay.
-            s1 = cBoxUnit.Text;
-            s2 = cBox1.Text;
-            s3 = cBox2.Text;
+            quantity = cBoxUnit.Text;
+            unit1 = cBox1.Text;
+            unit2 = cBox2.Text;
             // Both values go back to "0" because the digit buttons treat a box holding exactly "0"
             // as empty and replace it. Any other starting text would have digits appended after
             // it.
@@ -26,7 +26,7 @@ namespace SelnoTor
 
             // "Angle" is the same word in both languages, so this block splits on the language
             // instead of on the quantity name.
-            if (s1 == "Angle")
+            if (quantity == "Angle")
             {
                 if (langue == "English")
                 {
@@ -84,7 +84,7 @@ namespace SelnoTor
 
             // Unit symbols are the same in both languages here, so one list serves both names. The
             // name check alone decides the branch, without consulting the language.
-            if (s1 == "Area" || s1 == "Aire")
+            if (quantity == "Area" || quantity == "Aire")
             {
                 cBox1.Items.Clear();
                 cBox1.Items.Add("mm²");
@@ -120,7 +120,7 @@ namespace SelnoTor
 
             // Sixteen density units go into each box. If one is added, it must be added to both
             // boxes at the same position so the lists stay parallel.
-            if (s1 == "Density" || s1 == "Densité")
+            if (quantity == "Density" || quantity == "Densité")
             {
                 cBox1.Items.Clear();
                 cBox1.Items.Add("gr/cm³");
@@ -166,7 +166,7 @@ namespace SelnoTor
 
             // "Cal (nutrition)" and "cal" differ only in case and must stay separate entries.
             // Exact matching keeps them distinct.
-            if (s1 == "Energy" || s1 == "Énergie")
+            if (quantity == "Energy" || quantity == "Énergie")
             {
                 cBox1.Items.Clear();
                 cBox1.Items.Add("J");
@@ -200,7 +200,7 @@ namespace SelnoTor
 
             #region FORCE
 
-            if (s1 == "Force")
+            if (quantity == "Force")
             {
                 cBox1.Items.Clear();
                 cBox1.Items.Add("dyne");
@@ -229,7 +229,7 @@ namespace SelnoTor
             #region FREQUENCY & FRÉQUENCE
 
             // This list mixes frequency units with angular rates. The default pair is Hz to °/s.
-            if (s1 == "Frequency" || s1 == "Fréquence")
+            if (quantity == "Frequency" || quantity == "Fréquence")
             {
                 cBox1.Items.Clear();
                 cBox1.Items.Add("mHz");
@@ -275,7 +275,7 @@ namespace SelnoTor
             // it is French. A quantity name in the other language leaves these lists untouched.
             if (langue == "English")
             {
-                if (s1 == "Length")
+                if (quantity == "Length")
                 {
                     cBox1.Items.Clear();
                     cBox1.Items.Add("mm");
@@ -308,7 +308,7 @@ namespace SelnoTor
             }
             if (langue == "French")
             {
-                if (s1 == "Longueur")
+                if (quantity == "Longueur")
                 {
                     cBox1.Items.Clear();
                     cBox1.Items.Add("mm");
@@ -345,7 +345,7 @@ namespace SelnoTor
 
             // The parenthesised names must match the quantity list exactly, including the space
             // before the bracket.
-            if (s1 == "Mass (Weight)" || s1 == "Masse (Poids)")
+            if (quantity == "Mass (Weight)" || quantity == "Masse (Poids)")
             {
                 cBox1.Items.Clear();
                 cBox1.Items.Add("carat");
@@ -373,7 +373,7 @@ namespace SelnoTor
 
             #region POWER & PUISSANCE
 
-            if (s1 == "Power" || s1 == "Puissance")
+            if (quantity == "Power" || quantity == "Puissance")
             {
                 cBox1.Items.Clear();
                 cBox1.Items.Add("W");
@@ -421,7 +421,7 @@ namespace SelnoTor
 
             // "psi (lbf/in²)" carries its alternative name inside the item text. The whole string,
             // brackets included, is what gets selected and compared.
-            if (s1 == "Pressure" || s1 == "Pression")
+            if (quantity == "Pressure" || quantity == "Pression")
             {
                 cBox1.Items.Clear();
                 cBox1.Items.Add("Pa");
@@ -461,7 +461,7 @@ namespace SelnoTor
             // English, and the French name only under French.
             if (langue == "English")
             {
-                if (s1 == "Speed")
+                if (quantity == "Speed")
                 {
                     cBox1.Items.Clear();
                     cBox1.Items.Add("km/h");
@@ -516,7 +516,7 @@ namespace SelnoTor
             }
             if (langue == "French")
             {
-                if (s1 == "Vitesse")
+                if (quantity == "Vitesse")
                 {
                     cBox1.Items.Clear();
                     cBox1.Items.Add("km/h");
@@ -573,7 +573,7 @@ namespace SelnoTor
 
             // Temperature items carry both the name and the symbol in one string. The default
             // selection must repeat that whole string.
-            if (s1 == "Temperature" || s1 == "Température")
+            if (quantity == "Temperature" || quantity == "Température")
             {
                 cBox1.Items.Clear();
                 cBox1.Items.Add("°Celsius (°C)");
@@ -597,7 +597,7 @@ namespace SelnoTor
 
             // "N m" uses a plain space, while the other torque units use a middle dot.
             // SelectedItem must copy each one exactly.
-            if (s1 == "Torque" || s1 == "Torsion")
+            if (quantity == "Torque" || quantity == "Torsion")
             {
                 cBox1.Items.Clear();
                 cBox1.Items.Add("N m");
@@ -627,7 +627,7 @@ namespace SelnoTor
             // alone chooses between the two lists.
             if (langue == "English")
             {
-                if (s1 == "Volume")
+                if (quantity == "Volume")
                 {
                     cBox1.Items.Clear();
                     cBox1.Items.Add("cm³");
@@ -672,7 +672,7 @@ namespace SelnoTor
             }
             if (langue == "French")
             {
-                if (s1 == "Volume")
+                if (quantity == "Volume")
                 {
                     cBox1.Items.Clear();
                     cBox1.Items.Add("cm³");
@@ -717,13 +717,13 @@ namespace SelnoTor
         }
 
         /// <summary>
-        /// The flag `text` decides which value box gets focus back after the unit changes. Focus
+        /// The flag `firstField` decides which value box gets focus back after the unit changes. Focus
         /// matters because the digit buttons type only into the focused box, so a unit change must
         /// not leave focus on the combo box.
         /// </summary>
         private void cBox1_TextChanged(object sender, EventArgs e)
         {
-            if (text)
+            if (firstField)
                 tBox1.Focus();
             else
                 tBox2.Focus();
@@ -735,7 +735,7 @@ namespace SelnoTor
         /// </summary>
         private void cBox2_TextChanged(object sender, EventArgs e)
         {
-            if (text)
+            if (firstField)
                 tBox1.Focus();
             else
                 tBox2.Focus();

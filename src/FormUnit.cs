@@ -56,18 +56,18 @@ namespace SelnoTor
         private double value;
         private double value2;
 
-        private int h;
-        private int r;
-        private int w;
+        private int screenHeight;
+        private int orientation;
+        private int screenWidth;
 
         private string langue;
 
-        private string s1;
-        private string s2;
-        private string s3;
+        private string quantity;
+        private string unit1;
+        private string unit2;
 
-        private string t1;
-        private string t2;
+        private string text1;
+        private string text2;
 
         /// <summary>
         /// Holds components registered at design time; stays null when none are, so Dispose must
