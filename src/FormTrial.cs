@@ -409,12 +409,12 @@ namespace SelnoTor
 		{
 			// This part is use to determine the screen orientation and move the panel consequently.
 
-			int orient= (int)SystemSettings.ScreenOrientation;					// Used to get the screen orientation in use.
+			Microsoft.WindowsCE.Forms.ScreenOrientation orient= SystemSettings.ScreenOrientation;				// Used to get the screen orientation in use.
 
 			int x= (this.Width- this.panel1.Width)/2;							// Needed to horizontally center the panel1.
 
 			// Test the orientation and move the panel1 consequently.
-			if (orient== (int)Microsoft.WindowsCE.Forms.ScreenOrientation.Angle0)							// Angle 0 = Portrait mode.
+			if (orient== Microsoft.WindowsCE.Forms.ScreenOrientation.Angle0)							// Angle 0 = Portrait mode.
 			{
 				this.panel1.Location= new Point(x, x);
 			}
@@ -424,8 +424,8 @@ namespace SelnoTor
 			 * Angle270 is for Angle 270 degrees model counterclockwise from Angle 0.
 			 */
 
-			if ((orient== (int)Microsoft.WindowsCE.Forms.ScreenOrientation.Angle90)|
-				(orient== (int)Microsoft.WindowsCE.Forms.ScreenOrientation.Angle270))
+			if ((orient== Microsoft.WindowsCE.Forms.ScreenOrientation.Angle90)|
+				(orient== Microsoft.WindowsCE.Forms.ScreenOrientation.Angle270))
 			{
 				this.panel1.Location= new Point(x, (this.Height- this.panel1.Height)/9);
 			}

@@ -214,7 +214,7 @@ namespace SelnoTor
         {
             langue = (string)clef.GetValue("言語");
 
-            orientation = (int)Microsoft.WindowsCE.Forms.SystemSettings.ScreenOrientation;
+            orientation = Microsoft.WindowsCE.Forms.SystemSettings.ScreenOrientation;
 
             // Unit() clears and refills cBoxUnit, dropping its selection, so the category must be
             // set again after this call.
@@ -245,9 +245,9 @@ namespace SelnoTor
             // by side or stacked; only panel1 is shown, centred horizontally.
             if (screenHeight != screenWidth)
             {
-                // Orientation 0 stacks the panels: panel1 keeps a margin of one thirtieth of the
+                // Angle0 stacks the panels: panel1 keeps a margin of one thirtieth of the
                 // width, split evenly left and right, and panel2 sits below it.
-                if (orientation == 0)
+                if (orientation == Microsoft.WindowsCE.Forms.ScreenOrientation.Angle0)
                 {
                     panel1.Width = Width - Width / 30;
                     int p = (Width - panel1.Width) / 2;
@@ -255,7 +255,7 @@ namespace SelnoTor
                     panel2.Location = new Point((Width - panel2.Width) / 2, panel1.Height + p);
                 }
 
-                if (orientation == 1)
+                if (orientation == Microsoft.WindowsCE.Forms.ScreenOrientation.Angle90)
                 {
                     // Margin is a fifth of the room left beside panel2 in half the width. With
                     // Width 320 and panel2 100 wide, p2 is 12.
@@ -266,8 +266,8 @@ namespace SelnoTor
                     panel2.Location = new Point(Width - panel2.Width - p2, p2);
                 }
 
-                // Mirror of orientation 1: panel2 goes on the left and panel1 starts after it.
-                if (orientation == 3)
+                // Mirror of Angle90: panel2 goes on the left and panel1 starts after it.
+                if (orientation == Microsoft.WindowsCE.Forms.ScreenOrientation.Angle270)
                 {
                     int p3 = (Width / 2 - panel2.Width) / 5;
                     panel1.Location = new Point(p3 * 2 + panel2.Width, p3);

@@ -57,7 +57,7 @@ namespace SelnoTor
         private double value2;
 
         private int screenHeight;
-        private int orientation;
+        private Microsoft.WindowsCE.Forms.ScreenOrientation orientation;
         private int screenWidth;
 
         private string langue;
