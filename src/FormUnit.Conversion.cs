@@ -19,12 +19,12 @@ namespace SelnoTor
 
         private void Calcul()
         {
-            tBox2.Text = (value * 1).ToString(virgule);
+            tBox2.Text = value.ToString(virgule);
         }
 
         private void Calcul2()
         {
-            tBox1.Text = (value2 * 1).ToString(virgule);
+            tBox1.Text = value2.ToString(virgule);
         }
 
         /// <summary>
