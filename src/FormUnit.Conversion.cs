@@ -180,11 +180,11 @@ namespace SelnoTor
             }
         }
 
-        bool Texte(string value3, string content)
+        bool Contient(string texte, string content)
         {
-            // True when value3 contains at least one of the characters in content. An empty
+            // True when texte contains at least one of the characters in content. An empty
             // content never matches.
-            return value3.IndexOfAny(content.ToCharArray()) >= 0;
+            return texte.IndexOfAny(content.ToCharArray()) >= 0;
         }
 
 

@@ -267,8 +267,8 @@ namespace SelnoTor
 		{
 			pBoxD1.Show();
 			
-			// Texte is called to check for an existing comma, which keeps a field to one comma.
-			if((tBox1.Focused==true) && (Texte(tBox1.Text,",")==false))
+			// Contient is called to check for an existing comma, which keeps a field to one comma.
+			if((tBox1.Focused==true) && (Contient(tBox1.Text,",")==false))
 			{
 				if(tBox1.Text!="")
 				{
@@ -281,7 +281,7 @@ namespace SelnoTor
 				}
 			}
 			
-			if((tBox2.Focused==true) && (Texte(tBox2.Text,",")==false))
+			if((tBox2.Focused==true) && (Contient(tBox2.Text,",")==false))
 			{
 				if(tBox2.Text!="")
 				{
