@@ -8,7 +8,6 @@ namespace SelnoTor
     {
         private void cBoxUnit_TextChanged(object sender, EventArgs e)
         {
-            // Language or langue
             langue = (string)clef.GetValue("言語");   
 
             // The quantity name is matched by exact text, accents included. Each branch below must
@@ -741,7 +740,7 @@ namespace SelnoTor
                 tBox2.Focus();
         }
 
-        #region 数字キー1 & BOUTON 1
+        #region BUTTON 1 & BOUTON 1
 
         /// <summary>
         /// The picture is hidden while the button is held down and shown again on release, so the
@@ -790,7 +789,7 @@ namespace SelnoTor
         }
         #endregion
 
-        #region 数字キー2 & BOUTON 2
+        #region BUTTON 2 & BOUTON 2
 
         /// <summary>
         /// Button 2 works like button 1. It hides on press and types on release.
@@ -833,7 +832,7 @@ namespace SelnoTor
         }
         #endregion
 
-        #region 数字キー3 & BOUTON 3
+        #region BUTTON 3 & BOUTON 3
 
         /// <summary>
         /// Button 3 works like the other digit buttons. It is hidden while pressed.
@@ -876,7 +875,7 @@ namespace SelnoTor
         }
         #endregion
 
-        #region 数字キー4 & BOUTON 4
+        #region BUTTON 4 & BOUTON 4
 
         /// <summary>
         /// Button 4 works like the other digit buttons. It is hidden while pressed.
@@ -919,7 +918,7 @@ namespace SelnoTor
         }
         #endregion
 
-        #region 数字キー5 & BOUTON 5
+        #region BUTTON 5 & BOUTON 5
 
         /// <summary>
         /// Button 5 is hidden while held down, like the other digit buttons.
